@@ -117,16 +117,14 @@ namespace NewFolderWizard
                 }
                 if (OnFeedback != null)
                 {
-                    // i is zero-based, so the last report is Count - 1, not Count.
-                    OnFeedback("New Folder Created", i, folderList.Count);
+                    OnFeedback("New Folder Created", i + 1, folderList.Count);
                 }
             }
             if (OnFeedback != null)
             {
                 OnFeedback("CreateNewFolders Finish", 0, folderList.Count);
             }
-            // "0,0" forces at least two digits with grouping: 0 shows "00", 1234 shows "1,234".
-            return successCounter.ToString("0,0") + " of " + folderList.Count.ToString("0,0") + " folders successfully created.";
+            return successCounter.ToString("#,0") + " of " + folderList.Count.ToString("#,0") + " folders successfully created.";
         }
 
     }

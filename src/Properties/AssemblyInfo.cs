@@ -1,0 +1,5 @@
+using System.Reflection;
+
+[assembly: AssemblyTitle("New Folder Wizard")]
+[assembly: AssemblyProduct("New Folder Wizard")]
+[assembly: AssemblyVersion("1.0.0.0")]
