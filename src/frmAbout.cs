@@ -15,10 +15,10 @@ namespace NewFolderWizard
         /// <summary>
         /// Required designer variable.
         /// </summary>
+        private System.ComponentModel.IContainer components;
         #endregion
 
         #region "Constructor"
-        private System.ComponentModel.IContainer components;
         private GroupBox groupBox1;
         private PictureBox pictureBox1;
         private PictureBox picDonate;
