@@ -7,8 +7,7 @@ namespace NewFolderWizard
     {
         public string processConstants(string dataInput)
         {
-            string result = "";
-            result = dataInput.Replace("%D", DateTime.Now.ToShortDateString());
+            string result = dataInput.Replace("%D", DateTime.Now.ToShortDateString());
             result = result.Replace("%d", DateTime.Now.ToShortDateString());
             result = result.Replace("%T", DateTime.Now.ToShortTimeString());
             result = result.Replace("%t", DateTime.Now.ToShortTimeString());
